@@ -1,0 +1,7 @@
+public enum GameState
+{
+    Splashscreen,
+    Menu,
+    Game,
+    Pause
+}
