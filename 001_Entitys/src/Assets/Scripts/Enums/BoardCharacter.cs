@@ -1,0 +1,6 @@
+public enum BoardCharacter
+{
+    None,
+    Yes, No, Goodbye,
+    A, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z
+}
